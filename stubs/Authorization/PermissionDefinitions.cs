@@ -27,27 +27,21 @@ namespace Volo.Abp.Authorization.Permissions
         public abstract void Define(IPermissionDefinitionContext context);
     }
 
-    public class PermissionGroupDefinition
+    /// <summary>
+    /// A group has a permission's shape: a name, a display name and the permissions under it.
+    /// </summary>
+    public class PermissionGroupDefinition : PermissionDefinition
     {
-        private readonly List<PermissionDefinition> _permissions = new List<PermissionDefinition>();
-
-        public string Name { get; }
-
-        public LocalizableString DisplayName { get; }
-
-        public IReadOnlyList<PermissionDefinition> Permissions => _permissions;
+        public IReadOnlyList<PermissionDefinition> Permissions => Children;
 
         public PermissionGroupDefinition(string name, LocalizableString displayName)
+            : base(name, displayName)
         {
-            Name = name;
-            DisplayName = displayName;
         }
 
         public PermissionDefinition AddPermission(string name, LocalizableString displayName)
         {
-            var permission = new PermissionDefinition(name, displayName);
-            _permissions.Add(permission);
-            return permission;
+            return AddChild(name, displayName);
         }
     }
 
